@@ -3,7 +3,7 @@ using System.Text;
 
 namespace Com.Unity3d.Ads.Android.Webapp 
 {
-    using Android.Runtime;
+    using global::Android.Runtime;
 
     [global::Android.Runtime.Register ("com/unity3d/ads/android/webapp/UnityAdsWebBridge", DoNotGenerateAcw=true)]
 	public class UnityAdsWebBridge : global::Java.Lang.Object
@@ -170,6 +170,82 @@ namespace Com.Unity3d.Ads.Android.Webapp
         IUnityAdsWebBridgeListenerImplementor __CreateIUnityAdsWebBridgeListenerImplementor()
         {
             return new IUnityAdsWebBridgeListenerImplementor(this);
+        }
+
+        /// <summary>
+        /// The implementor that the events share. The first handler creates it and hands it to
+        /// SetListener; when the last handler goes, the Java side's listener is cleared.
+        /// </summary>
+        IUnityAdsWebBridgeListenerImplementor implementor;
+
+        void AddHandler(Action<IUnityAdsWebBridgeListenerImplementor> add)
+        {
+            if (implementor == null)
+            {
+                implementor = __CreateIUnityAdsWebBridgeListenerImplementor();
+                SetListener(implementor);
+            }
+            add(implementor);
+        }
+
+        void RemoveHandler(Action<IUnityAdsWebBridgeListenerImplementor> remove)
+        {
+            if (implementor == null)
+                return;
+            remove(implementor);
+            if (IUnityAdsWebBridgeListenerImplementor.__IsEmpty(implementor))
+            {
+                SetListener(null);
+                implementor = null;
+            }
+        }
+
+        public event EventHandler<CloseAdsViewEventArgs> CloseAdsView
+        {
+            add { AddHandler(__h => __h.OnCloseAdsViewHandler += value); }
+            remove { RemoveHandler(__h => __h.OnCloseAdsViewHandler -= value); }
+        }
+
+        public event EventHandler<LaunchIntentEventArgs> LaunchIntent
+        {
+            add { AddHandler(__h => __h.OnLaunchIntentHandler += value); }
+            remove { RemoveHandler(__h => __h.OnLaunchIntentHandler -= value); }
+        }
+
+        public event EventHandler<OpenPlayStoreEventArgs> OpenPlayStore
+        {
+            add { AddHandler(__h => __h.OnOpenPlayStoreHandler += value); }
+            remove { RemoveHandler(__h => __h.OnOpenPlayStoreHandler -= value); }
+        }
+
+        public event EventHandler<OrientationRequestEventArgs> OrientationRequest
+        {
+            add { AddHandler(__h => __h.OnOrientationRequestHandler += value); }
+            remove { RemoveHandler(__h => __h.OnOrientationRequestHandler -= value); }
+        }
+
+        public event EventHandler<PauseVideoEventArgs> PauseVideo
+        {
+            add { AddHandler(__h => __h.OnPauseVideoHandler += value); }
+            remove { RemoveHandler(__h => __h.OnPauseVideoHandler -= value); }
+        }
+
+        public event EventHandler<PlayVideoEventArgs> PlayVideo
+        {
+            add { AddHandler(__h => __h.OnPlayVideoHandler += value); }
+            remove { RemoveHandler(__h => __h.OnPlayVideoHandler -= value); }
+        }
+
+        public event EventHandler<WebAppInitCompleteEventArgs> WebAppInitComplete
+        {
+            add { AddHandler(__h => __h.OnWebAppInitCompleteHandler += value); }
+            remove { RemoveHandler(__h => __h.OnWebAppInitCompleteHandler -= value); }
+        }
+
+        public event EventHandler<WebAppLoadCompleteEventArgs> WebAppLoadComplete
+        {
+            add { AddHandler(__h => __h.OnWebAppLoadCompleteHandler += value); }
+            remove { RemoveHandler(__h => __h.OnWebAppLoadCompleteHandler -= value); }
         }
 
         [Register("com/unity3d/ads/android/webapp/UnityAdsWebBridge$UnityAdsWebEvent", DoNotGenerateAcw = true)]
