@@ -27,6 +27,12 @@ namespace ClassLibrary1.Tests {
 			UnityAds.ChangeActivity (other);
 			Assert.Same (other, UnityAdsProperties.CurrentActivity);
 			Assert.Same (app, UnityAdsProperties.BaseActivity);
+			UnityAds.Listener = other;
+			Assert.Same (other, UnityAds.Listener);
+			UnityAds.Show ();
+			UnityAds.Hide ();
+			Assert.Equal ("Show", other.Calls [0]);
+			Assert.Single (app.Calls);
 		}
 
 		[Theory]

@@ -17,6 +17,8 @@ namespace com.unity3d.ads.android.properties {
 		public static int CAMPAIGN_REFRESH_VIEWS_COUNT;
 		public static int CAMPAIGN_REFRESH_VIEWS_MAX;
 		public static string INSTALLED_APPS_URL;
+		public const int MAX_BUFFERING_WAIT_SECONDS = 20;
+		public const int MAX_NUMBER_OF_ANALYTICS_RETRIES = 5;
 		public static bool? RUN_WEBVIEW_TESTS = false;
 		public static UnityAdsCampaign SELECTED_CAMPAIGN;
 		public static bool? SELECTED_CAMPAIGN_CACHED = false;
