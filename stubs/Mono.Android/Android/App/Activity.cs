@@ -1,6 +1,5 @@
 // Stand-in for .NET for Android's Android.Content.Context and Android.App.Activity: the managed
 // side of an app's activity, which a caller subclasses.
-using System;
 using Android.Runtime;
 
 namespace Android.Content {
@@ -8,10 +7,6 @@ namespace Android.Content {
 	[Register ("android/content/Context", DoNotGenerateAcw = true)]
 	public abstract class Context : Java.Lang.Object {
 		protected Context ()
-		{
-		}
-
-		protected Context (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer)
 		{
 		}
 	}
@@ -22,10 +17,6 @@ namespace Android.App {
 	[Register ("android/app/Activity", DoNotGenerateAcw = true)]
 	public class Activity : Android.Content.Context {
 		public Activity ()
-		{
-		}
-
-		protected Activity (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer)
 		{
 		}
 	}

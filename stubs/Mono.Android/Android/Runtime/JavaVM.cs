@@ -72,19 +72,13 @@ namespace Android.Runtime {
 
 		public static Java.Lang.Object Peer (object value)
 		{
-			return value != null && peers.TryGetValue (value, out var peer) ? peer : null;
+			return peers.TryGetValue (value, out var peer) ? peer : null;
 		}
 
 		public static void SetPeer (IntPtr handle, Java.Lang.Object peer)
 		{
 			if (handle != IntPtr.Zero)
 				peers.TryAdd (Target (handle), peer);
-		}
-
-		public static void RemovePeer (IntPtr handle, Java.Lang.Object peer)
-		{
-			if (Peer (Target (handle)) == peer)
-				peers.Remove (Target (handle));
 		}
 
 		public static IEnumerable<Assembly> ManagedAssemblies ()

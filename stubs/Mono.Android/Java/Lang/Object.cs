@@ -8,7 +8,7 @@ using Java.Interop;
 namespace Java.Lang {
 
 	[Register ("java/lang/Object", DoNotGenerateAcw = true)]
-	public class Object : IJavaObject, IDisposable {
+	public class Object : IJavaObject {
 
 		// Makes the Java side of a managed object, as a device's generated wrapper class would.
 		public Object ()
@@ -64,16 +64,9 @@ namespace Java.Lang {
 			return JavaVM.Target (Handle)?.ToString ();
 		}
 
-		public void Dispose ()
-		{
-			Dispose (true);
-			GC.SuppressFinalize (this);
-		}
-
+		// Nothing is freed: every Java object keeps its one handle and peer.
 		protected virtual void Dispose (bool disposing)
 		{
-			JavaVM.RemovePeer (Handle, this);
-			Handle = IntPtr.Zero;
 		}
 	}
 

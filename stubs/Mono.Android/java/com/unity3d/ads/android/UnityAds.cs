@@ -102,16 +102,22 @@ namespace com.unity3d.ads.android {
 			Notify ("onFetchFailed", "()V");
 		}
 
+		// A plan is read, a campaign not yet shown is left and no ad is showing.
+		static bool Showable ()
+		{
+			return plan != null && shown < plan.campaigns.Count && !UnityAdsProperties.showingAds;
+		}
+
 		public static bool canShow ()
 		{
 			Log ("canShow");
-			return plan != null && shown < plan.campaigns.Count && !UnityAdsProperties.showingAds;
+			return Showable ();
 		}
 
 		public static bool canShowAds ()
 		{
 			Log ("canShowAds");
-			return canShow ();
+			return Showable ();
 		}
 
 		public static bool show ()
@@ -122,7 +128,7 @@ namespace com.unity3d.ads.android {
 		public static bool show (IDictionary<string, object> options)
 		{
 			Log ("show");
-			if (!canShow ())
+			if (!Showable ())
 				return false;
 			UnityAdsProperties.SELECTED_CAMPAIGN = plan.campaigns [shown++];
 			if (options != null && options.TryGetValue ("sid", out object gamerId))
@@ -166,10 +172,11 @@ namespace com.unity3d.ads.android {
 		public static bool setZone (string zoneId, string rewardItemKey)
 		{
 			Log ("setZone");
-			var item = plan?.zones?.Find (z => z.id == zoneId)?.Item (rewardItemKey);
+			var found = plan?.zones?.Find (z => z.id == zoneId);
+			var item = found?.Item (rewardItemKey);
 			if (item == null)
 				return false;
-			zone = plan.zones.Find (z => z.id == zoneId);
+			zone = found;
 			rewardItem = item;
 			return true;
 		}
