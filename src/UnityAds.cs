@@ -519,5 +519,61 @@ namespace Com.Unity3d.Ads.Android {
 		{
 			return new global::Com.Unity3d.Ads.Android.IUnityAdsListenerImplementor (this);
 		}
+
+		/// <summary>
+		/// The implementor that the events share. The first handler creates it and hands it to
+		/// Listener; when the last handler goes, Listener is cleared.
+		/// </summary>
+		global::Com.Unity3d.Ads.Android.IUnityAdsListenerImplementor implementor;
+
+		void AddHandler (Action<global::Com.Unity3d.Ads.Android.IUnityAdsListenerImplementor> add)
+		{
+			if (implementor == null) {
+				implementor = __CreateIUnityAdsListenerImplementor ();
+				Listener = implementor;
+			}
+			add (implementor);
+		}
+
+		void RemoveHandler (Action<global::Com.Unity3d.Ads.Android.IUnityAdsListenerImplementor> remove)
+		{
+			if (implementor == null)
+				return;
+			remove (implementor);
+			if (global::Com.Unity3d.Ads.Android.IUnityAdsListenerImplementor.__IsEmpty (implementor)) {
+				Listener = null;
+				implementor = null;
+			}
+		}
+
+		public event EventHandler FetchCompleted {
+			add { AddHandler (__h => __h.OnFetchCompletedHandler += value); }
+			remove { RemoveHandler (__h => __h.OnFetchCompletedHandler -= value); }
+		}
+
+		public event EventHandler FetchFailed {
+			add { AddHandler (__h => __h.OnFetchFailedHandler += value); }
+			remove { RemoveHandler (__h => __h.OnFetchFailedHandler -= value); }
+		}
+
+		public event EventHandler HideEvent {
+			add { AddHandler (__h => __h.OnHideHandler += value); }
+			remove { RemoveHandler (__h => __h.OnHideHandler -= value); }
+		}
+
+		public event EventHandler ShowEvent {
+			add { AddHandler (__h => __h.OnShowHandler += value); }
+			remove { RemoveHandler (__h => __h.OnShowHandler -= value); }
+		}
+
+		public event EventHandler<global::Com.Unity3d.Ads.Android.VideoCompletedEventArgs> VideoCompleted {
+			add { AddHandler (__h => __h.OnVideoCompletedHandler += value); }
+			remove { RemoveHandler (__h => __h.OnVideoCompletedHandler -= value); }
+		}
+
+		public event EventHandler VideoStarted {
+			add { AddHandler (__h => __h.OnVideoStartedHandler += value); }
+			remove { RemoveHandler (__h => __h.OnVideoStartedHandler -= value); }
+		}
 	}
 }

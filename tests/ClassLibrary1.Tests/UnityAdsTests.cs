@@ -168,5 +168,32 @@ namespace ClassLibrary1.Tests {
 			ads.OnWebDataCompleted ();
 			Assert.Equal (new[] { "FetchCompleted", "FetchFailed", "FetchCompleted" }, app.Calls);
 		}
+
+		[Fact]
+		public void EventsOnTheLibrarysInstanceGetItsListenersCallbacks ()
+		{
+			AdsApp.Start ();
+			IntPtr cls = JNIEnv.FindClass ("com/unity3d/ads/android/UnityAds");
+			IntPtr instance = JNIEnv.GetStaticObjectField (cls, JNIEnv.GetStaticFieldID (cls, "instance", "Lcom/unity3d/ads/android/UnityAds;"));
+			var ads = Java.Lang.Object.GetObject<UnityAds> (instance, JniHandleOwnership.TransferLocalRef);
+			var calls = new List<string> ();
+			EventHandler show = (s, e) => calls.Add (s == ads ? "Show" : "other sender");
+			EventHandler started = (s, e) => calls.Add ("VideoStarted");
+			EventHandler<VideoCompletedEventArgs> completed = (s, e) => calls.Add ($"VideoCompleted {e.P0} {e.P1}");
+			EventHandler hide = (s, e) => calls.Add ("Hide");
+			ads.ShowEvent += show;
+			ads.VideoStarted += started;
+			ads.VideoCompleted += completed;
+			ads.HideEvent += hide;
+			UnityAds.Show ();
+			UnityAds.Hide ();
+			Assert.Equal (new[] { "Show", "VideoStarted", "VideoCompleted coins False", "Hide" }, calls);
+			ads.ShowEvent -= show;
+			ads.VideoStarted -= started;
+			ads.VideoCompleted -= completed;
+			Assert.NotNull (UnityAds.Listener);
+			ads.HideEvent -= hide;
+			Assert.Null (UnityAds.Listener);
+		}
 	}
 }
