@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.IO;
 using Android.App;
+using Android.Runtime;
 using Com.Unity3d.Ads.Android;
 
 namespace ClassLibrary1.Tests {
@@ -50,6 +51,14 @@ namespace ClassLibrary1.Tests {
 			var activity = new RecordingActivity ();
 			UnityAds.Init (activity, gameId, activity);
 			return activity;
+		}
+
+		// The library's own UnityAds instance (its Java field `instance`), wrapped.
+		public static UnityAds LibraryInstance ()
+		{
+			IntPtr cls = JNIEnv.FindClass ("com/unity3d/ads/android/UnityAds");
+			IntPtr instance = JNIEnv.GetStaticObjectField (cls, JNIEnv.GetStaticFieldID (cls, "instance", "Lcom/unity3d/ads/android/UnityAds;"));
+			return Java.Lang.Object.GetObject<UnityAds> (instance, JniHandleOwnership.TransferLocalRef);
 		}
 	}
 }

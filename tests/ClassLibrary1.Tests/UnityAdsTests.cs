@@ -161,9 +161,7 @@ namespace ClassLibrary1.Tests {
 		public void WebDataCallbacksOnTheLibrarysInstanceReachTheListener ()
 		{
 			var app = AdsApp.Start ();
-			IntPtr cls = JNIEnv.FindClass ("com/unity3d/ads/android/UnityAds");
-			IntPtr instance = JNIEnv.GetStaticObjectField (cls, JNIEnv.GetStaticFieldID (cls, "instance", "Lcom/unity3d/ads/android/UnityAds;"));
-			var ads = Java.Lang.Object.GetObject<UnityAds> (instance, JniHandleOwnership.TransferLocalRef);
+			var ads = AdsApp.LibraryInstance ();
 			ads.OnWebDataFailed ();
 			ads.OnWebDataCompleted ();
 			Assert.Equal (new[] { "FetchCompleted", "FetchFailed", "FetchCompleted" }, app.Calls);
@@ -173,9 +171,7 @@ namespace ClassLibrary1.Tests {
 		public void EventsOnTheLibrarysInstanceGetItsListenersCallbacks ()
 		{
 			AdsApp.Start ();
-			IntPtr cls = JNIEnv.FindClass ("com/unity3d/ads/android/UnityAds");
-			IntPtr instance = JNIEnv.GetStaticObjectField (cls, JNIEnv.GetStaticFieldID (cls, "instance", "Lcom/unity3d/ads/android/UnityAds;"));
-			var ads = Java.Lang.Object.GetObject<UnityAds> (instance, JniHandleOwnership.TransferLocalRef);
+			var ads = AdsApp.LibraryInstance ();
 			var calls = new List<string> ();
 			EventHandler show = (s, e) => calls.Add (s == ads ? "Show" : "other sender");
 			EventHandler started = (s, e) => calls.Add ("VideoStarted");
