@@ -38,11 +38,6 @@ namespace Com.Unity3d.Ads.Android.Webapp {
 			get { return typeof (IUnityAdsWebBridgeListenerInvoker); }
 		}
 
-		public static IUnityAdsWebBridgeListener GetObject (IntPtr handle, JniHandleOwnership transfer)
-		{
-			return Java.Lang.Object.GetObject<IUnityAdsWebBridgeListener> (handle, transfer);
-		}
-
 		static IntPtr Validate (IntPtr handle)
 		{
 			if (!JNIEnv.IsInstanceOf (handle, java_class_ref))

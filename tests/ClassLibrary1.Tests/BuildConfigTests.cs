@@ -1,4 +1,3 @@
-using System;
 using Android.Runtime;
 using Com.Unity3d.Ads.Android;
 using Xunit;

@@ -168,17 +168,14 @@ namespace Android.Runtime {
 				.FirstOrDefault (m => m.Name == name && m.GetParameters ().Length == count);
 		}
 
-		// The kinds of the parameters in a JNI signature: Z, I, J, ..., L for any object or array.
+		// The kinds of the parameters in a JNI signature: Z, I, J, ..., L for any object.
 		static List<char> Kinds (string signature)
 		{
 			var kinds = new List<char> ();
 			for (int i = 1; signature [i] != ')'; i++) {
-				char kind = signature [i];
-				while (signature [i] == '[')
-					i++;
+				kinds.Add (signature [i]);
 				if (signature [i] == 'L')
 					i = signature.IndexOf (';', i);
-				kinds.Add (kind == '[' ? 'L' : kind);
 			}
 			return kinds;
 		}
