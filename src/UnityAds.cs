@@ -7,19 +7,19 @@ namespace Com.Unity3d.Ads.Android {
 	[global::Android.Runtime.Register("com/unity3d/ads/android/UnityAds", DoNotGenerateAcw=true)]
 	public class UnityAds : global::Java.Lang.Object, global::Com.Unity3d.Ads.Android.Webapp.IUnityAdsWebDataListener {
 		[global::Android.Runtime.Register ("UNITY_ADS_OPTION_GAMERSID_KEY")]
-		public const string UnityAdsOptionGamersidKey = (string) "sid";
+		public const string UnityAdsOptionGamersidKey = "sid";
 		[global::Android.Runtime.Register ("UNITY_ADS_OPTION_MUTE_VIDEO_SOUNDS")]
-		public const string UnityAdsOptionMuteVideoSounds = (string) "muteVideoSounds";
+		public const string UnityAdsOptionMuteVideoSounds = "muteVideoSounds";
 		[global::Android.Runtime.Register ("UNITY_ADS_OPTION_NOOFFERSCREEN_KEY")]
-		public const string UnityAdsOptionNoofferscreenKey = (string) "noOfferScreen";
+		public const string UnityAdsOptionNoofferscreenKey = "noOfferScreen";
 		[global::Android.Runtime.Register ("UNITY_ADS_OPTION_OPENANIMATED_KEY")]
-		public const string UnityAdsOptionOpenanimatedKey = (string) "openAnimated";
+		public const string UnityAdsOptionOpenanimatedKey = "openAnimated";
 		[global::Android.Runtime.Register ("UNITY_ADS_OPTION_VIDEO_USES_DEVICE_ORIENTATION")]
-		public const string UnityAdsOptionVideoUsesDeviceOrientation = (string) "useDeviceOrientationForVideo";
+		public const string UnityAdsOptionVideoUsesDeviceOrientation = "useDeviceOrientationForVideo";
 		[global::Android.Runtime.Register ("UNITY_ADS_REWARDITEM_NAME_KEY")]
-		public const string UnityAdsRewarditemNameKey = (string) "name";
+		public const string UnityAdsRewarditemNameKey = "name";
 		[global::Android.Runtime.Register ("UNITY_ADS_REWARDITEM_PICTURE_KEY")]
-		public const string UnityAdsRewarditemPictureKey = (string) "picture";
+		public const string UnityAdsRewarditemPictureKey = "picture";
 		internal static IntPtr java_class_handle;
 		internal static IntPtr class_ref {
 			get {
@@ -229,8 +229,7 @@ namespace Com.Unity3d.Ads.Android {
 				__args [0] = new JValue (native_p0);
 				// The returned map wraps the Java object, and the wrapper owns the local reference
 				// returned by the call.
-				global::System.Collections.Generic.IDictionary<string, string> __retval = global::Android.Runtime.JavaDictionary<string, string>.FromJniHandle (JNIEnv.CallStaticObjectMethod (class_ref, id_getRewardItemDetailsWithKey_Ljava_lang_String_, __args), JniHandleOwnership.TransferLocalRef);
-				return __retval;
+				return global::Android.Runtime.JavaDictionary<string, string>.FromJniHandle (JNIEnv.CallStaticObjectMethod (class_ref, id_getRewardItemDetailsWithKey_Ljava_lang_String_, __args), JniHandleOwnership.TransferLocalRef);
 			} finally {
 				JNIEnv.DeleteLocalRef (native_p0);
 			}
@@ -395,8 +394,7 @@ namespace Com.Unity3d.Ads.Android {
 			try {
 				JValue* __args = stackalloc JValue [1];
 				__args [0] = new JValue (native_p0);
-				bool __retval = JNIEnv.CallStaticBooleanMethod (class_ref, id_setRewardItemKey_Ljava_lang_String_, __args);
-				return __retval;
+				return JNIEnv.CallStaticBooleanMethod (class_ref, id_setRewardItemKey_Ljava_lang_String_, __args);
 			} finally {
 				JNIEnv.DeleteLocalRef (native_p0);
 			}
@@ -454,8 +452,7 @@ namespace Com.Unity3d.Ads.Android {
 			try {
 				JValue* __args = stackalloc JValue [1];
 				__args [0] = new JValue (native_p0);
-				bool __retval = JNIEnv.CallStaticBooleanMethod (class_ref, id_setZone_Ljava_lang_String_, __args);
-				return __retval;
+				return JNIEnv.CallStaticBooleanMethod (class_ref, id_setZone_Ljava_lang_String_, __args);
 			} finally {
 				JNIEnv.DeleteLocalRef (native_p0);
 			}
@@ -475,8 +472,7 @@ namespace Com.Unity3d.Ads.Android {
 				JValue* __args = stackalloc JValue [2];
 				__args [0] = new JValue (native_p0);
 				__args [1] = new JValue (native_p1);
-				bool __retval = JNIEnv.CallStaticBooleanMethod (class_ref, id_setZone_Ljava_lang_String_Ljava_lang_String_, __args);
-				return __retval;
+				return JNIEnv.CallStaticBooleanMethod (class_ref, id_setZone_Ljava_lang_String_Ljava_lang_String_, __args);
 			} finally {
 				JNIEnv.DeleteLocalRef (native_p0);
 				JNIEnv.DeleteLocalRef (native_p1);
@@ -506,8 +502,7 @@ namespace Com.Unity3d.Ads.Android {
 			try {
 				JValue* __args = stackalloc JValue [1];
 				__args [0] = new JValue (native_p0);
-				bool __retval = JNIEnv.CallStaticBooleanMethod (class_ref, id_show_Ljava_util_Map_, __args);
-				return __retval;
+				return JNIEnv.CallStaticBooleanMethod (class_ref, id_show_Ljava_util_Map_, __args);
 			} finally {
 				JNIEnv.DeleteLocalRef (native_p0);
 			}

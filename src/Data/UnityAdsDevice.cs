@@ -291,8 +291,7 @@ namespace Com.Unity3d.Ads.Android.Data
 				__args [0] = new JValue (native_p0);
 				// TransferLocalRef gives GetString ownership of the returned local reference, so
 				// it is released after the string is copied out.
-				var __rsval = JNIEnv.GetString (JNIEnv.CallStaticObjectMethod  (class_ref, id_getPackageDataJson_Ljava_util_Map_, __args), JniHandleOwnership.TransferLocalRef);
-				return __rsval;
+				return JNIEnv.GetString (JNIEnv.CallStaticObjectMethod  (class_ref, id_getPackageDataJson_Ljava_util_Map_, __args), JniHandleOwnership.TransferLocalRef);
 			} finally {
 				// The local reference made from the dictionary is freed here on both the normal
 				// and the throwing path; without it, each call would use up another local

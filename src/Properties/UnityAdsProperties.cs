@@ -23,11 +23,11 @@ namespace Com.Unity3d.Ads.Android.Properties {
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='com.unity3d.ads.android.properties']/class[@name='UnityAdsProperties']/field[@name='MAX_BUFFERING_WAIT_SECONDS']"
 		[Register ("MAX_BUFFERING_WAIT_SECONDS")]
-		public const int MaxBufferingWaitSeconds = (int) 20;
+		public const int MaxBufferingWaitSeconds = 20;
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='com.unity3d.ads.android.properties']/class[@name='UnityAdsProperties']/field[@name='MAX_NUMBER_OF_ANALYTICS_RETRIES']"
 		[Register ("MAX_NUMBER_OF_ANALYTICS_RETRIES")]
-		public const int MaxNumberOfAnalyticsRetries = (int) 5;
+		public const int MaxNumberOfAnalyticsRetries = 5;
 		static IntPtr RUN_WEBVIEW_TESTS_jfieldId;
 		static IntPtr SELECTED_CAMPAIGN_jfieldId;
 		static IntPtr SELECTED_CAMPAIGN_CACHED_jfieldId;
@@ -50,10 +50,9 @@ namespace Com.Unity3d.Ads.Android.Properties {
 			get {
 				if (ANALYTICS_BASE_URL_jfieldId == IntPtr.Zero)
 					ANALYTICS_BASE_URL_jfieldId = JNIEnv.GetStaticFieldID (class_ref, "ANALYTICS_BASE_URL", "Ljava/lang/String;");
-				IntPtr __ret = JNIEnv.GetStaticObjectField (class_ref, ANALYTICS_BASE_URL_jfieldId);
-				// TransferLocalRef hands the local reference to GetString, which releases it.
-				// Deleting __ret here as well would release it twice.
-				return JNIEnv.GetString (__ret, JniHandleOwnership.TransferLocalRef);
+				// TransferLocalRef hands the field's local reference to GetString, which releases
+				// it. Deleting it here as well would release it twice.
+				return JNIEnv.GetString (JNIEnv.GetStaticObjectField (class_ref, ANALYTICS_BASE_URL_jfieldId), JniHandleOwnership.TransferLocalRef);
 			}
 			set {
 				if (ANALYTICS_BASE_URL_jfieldId == IntPtr.Zero)
@@ -78,8 +77,7 @@ namespace Com.Unity3d.Ads.Android.Properties {
 			get {
 				if (APPFILTER_LIST_jfieldId == IntPtr.Zero)
 					APPFILTER_LIST_jfieldId = JNIEnv.GetStaticFieldID (class_ref, "APPFILTER_LIST", "Ljava/lang/String;");
-				IntPtr __ret = JNIEnv.GetStaticObjectField (class_ref, APPFILTER_LIST_jfieldId);
-				return JNIEnv.GetString (__ret, JniHandleOwnership.TransferLocalRef);
+				return JNIEnv.GetString (JNIEnv.GetStaticObjectField (class_ref, APPFILTER_LIST_jfieldId), JniHandleOwnership.TransferLocalRef);
 			}
 			set {
 				if (APPFILTER_LIST_jfieldId == IntPtr.Zero)
@@ -101,10 +99,9 @@ namespace Com.Unity3d.Ads.Android.Properties {
 			get {
 				if (APPLICATION_CONTEXT_jfieldId == IntPtr.Zero)
 					APPLICATION_CONTEXT_jfieldId = JNIEnv.GetStaticFieldID (class_ref, "APPLICATION_CONTEXT", "Landroid/content/Context;");
-				IntPtr __ret = JNIEnv.GetStaticObjectField (class_ref, APPLICATION_CONTEXT_jfieldId);
 				// GetObject takes ownership of the local reference and returns a managed wrapper
 				// for the Java Context.
-				return Java.Lang.Object.GetObject<global::Android.Content.Context> (__ret, JniHandleOwnership.TransferLocalRef);
+				return Java.Lang.Object.GetObject<global::Android.Content.Context> (JNIEnv.GetStaticObjectField (class_ref, APPLICATION_CONTEXT_jfieldId), JniHandleOwnership.TransferLocalRef);
 			}
 			set {
 				if (APPLICATION_CONTEXT_jfieldId == IntPtr.Zero)
@@ -143,8 +140,7 @@ namespace Com.Unity3d.Ads.Android.Properties {
 			get {
 				if (CAMPAIGN_DATA_URL_jfieldId == IntPtr.Zero)
 					CAMPAIGN_DATA_URL_jfieldId = JNIEnv.GetStaticFieldID (class_ref, "CAMPAIGN_DATA_URL", "Ljava/lang/String;");
-				IntPtr __ret = JNIEnv.GetStaticObjectField (class_ref, CAMPAIGN_DATA_URL_jfieldId);
-				return JNIEnv.GetString (__ret, JniHandleOwnership.TransferLocalRef);
+				return JNIEnv.GetString (JNIEnv.GetStaticObjectField (class_ref, CAMPAIGN_DATA_URL_jfieldId), JniHandleOwnership.TransferLocalRef);
 			}
 			set {
 				if (CAMPAIGN_DATA_URL_jfieldId == IntPtr.Zero)
@@ -215,8 +211,7 @@ namespace Com.Unity3d.Ads.Android.Properties {
 			get {
 				if (INSTALLED_APPS_URL_jfieldId == IntPtr.Zero)
 					INSTALLED_APPS_URL_jfieldId = JNIEnv.GetStaticFieldID (class_ref, "INSTALLED_APPS_URL", "Ljava/lang/String;");
-				IntPtr __ret = JNIEnv.GetStaticObjectField (class_ref, INSTALLED_APPS_URL_jfieldId);
-				return JNIEnv.GetString (__ret, JniHandleOwnership.TransferLocalRef);
+				return JNIEnv.GetString (JNIEnv.GetStaticObjectField (class_ref, INSTALLED_APPS_URL_jfieldId), JniHandleOwnership.TransferLocalRef);
 			}
 			set {
 				if (INSTALLED_APPS_URL_jfieldId == IntPtr.Zero)
@@ -236,10 +231,9 @@ namespace Com.Unity3d.Ads.Android.Properties {
 			get {
 				if (RUN_WEBVIEW_TESTS_jfieldId == IntPtr.Zero)
 					RUN_WEBVIEW_TESTS_jfieldId = JNIEnv.GetStaticFieldID (class_ref, "RUN_WEBVIEW_TESTS", "Ljava/lang/Boolean;");
-				IntPtr __ret = JNIEnv.GetStaticObjectField (class_ref, RUN_WEBVIEW_TESTS_jfieldId);
 				// The property type is Java.Lang.Boolean rather than bool because the boxed field
 				// can hold null. Callers must check before unboxing.
-				return Java.Lang.Object.GetObject<global::Java.Lang.Boolean> (__ret, JniHandleOwnership.TransferLocalRef);
+				return Java.Lang.Object.GetObject<global::Java.Lang.Boolean> (JNIEnv.GetStaticObjectField (class_ref, RUN_WEBVIEW_TESTS_jfieldId), JniHandleOwnership.TransferLocalRef);
 			}
 			set {
 				if (RUN_WEBVIEW_TESTS_jfieldId == IntPtr.Zero)
@@ -261,10 +255,9 @@ namespace Com.Unity3d.Ads.Android.Properties {
 			get {
 				if (SELECTED_CAMPAIGN_jfieldId == IntPtr.Zero)
 					SELECTED_CAMPAIGN_jfieldId = JNIEnv.GetStaticFieldID (class_ref, "SELECTED_CAMPAIGN", "Lcom/unity3d/ads/android/campaign/UnityAdsCampaign;");
-				IntPtr __ret = JNIEnv.GetStaticObjectField (class_ref, SELECTED_CAMPAIGN_jfieldId);
 				// The returned wrapper is built around the local reference, which GetObject takes
 				// over.
-				return Java.Lang.Object.GetObject<global::Com.Unity3d.Ads.Android.Campaign.UnityAdsCampaign> (__ret, JniHandleOwnership.TransferLocalRef);
+				return Java.Lang.Object.GetObject<global::Com.Unity3d.Ads.Android.Campaign.UnityAdsCampaign> (JNIEnv.GetStaticObjectField (class_ref, SELECTED_CAMPAIGN_jfieldId), JniHandleOwnership.TransferLocalRef);
 			}
 			set {
 				if (SELECTED_CAMPAIGN_jfieldId == IntPtr.Zero)
@@ -285,9 +278,8 @@ namespace Com.Unity3d.Ads.Android.Properties {
 			get {
 				if (SELECTED_CAMPAIGN_CACHED_jfieldId == IntPtr.Zero)
 					SELECTED_CAMPAIGN_CACHED_jfieldId = JNIEnv.GetStaticFieldID (class_ref, "SELECTED_CAMPAIGN_CACHED", "Ljava/lang/Boolean;");
-				IntPtr __ret = JNIEnv.GetStaticObjectField (class_ref, SELECTED_CAMPAIGN_CACHED_jfieldId);
 				// Boxed Boolean, so this can return null as well as true or false.
-				return Java.Lang.Object.GetObject<global::Java.Lang.Boolean> (__ret, JniHandleOwnership.TransferLocalRef);
+				return Java.Lang.Object.GetObject<global::Java.Lang.Boolean> (JNIEnv.GetStaticObjectField (class_ref, SELECTED_CAMPAIGN_CACHED_jfieldId), JniHandleOwnership.TransferLocalRef);
 			}
 			set {
 				if (SELECTED_CAMPAIGN_CACHED_jfieldId == IntPtr.Zero)
@@ -307,10 +299,9 @@ namespace Com.Unity3d.Ads.Android.Properties {
 			get {
 				if (TESTMODE_ENABLED_jfieldId == IntPtr.Zero)
 					TESTMODE_ENABLED_jfieldId = JNIEnv.GetStaticFieldID (class_ref, "TESTMODE_ENABLED", "Ljava/lang/Boolean;");
-				IntPtr __ret = JNIEnv.GetStaticObjectField (class_ref, TESTMODE_ENABLED_jfieldId);
 				// Same boxed-Boolean rule as the other flags: check for null before using the
 				// value.
-				return Java.Lang.Object.GetObject<global::Java.Lang.Boolean> (__ret, JniHandleOwnership.TransferLocalRef);
+				return Java.Lang.Object.GetObject<global::Java.Lang.Boolean> (JNIEnv.GetStaticObjectField (class_ref, TESTMODE_ENABLED_jfieldId), JniHandleOwnership.TransferLocalRef);
 			}
 			set {
 				if (TESTMODE_ENABLED_jfieldId == IntPtr.Zero)
@@ -330,8 +321,7 @@ namespace Com.Unity3d.Ads.Android.Properties {
 			get {
 				if (TEST_DATA_jfieldId == IntPtr.Zero)
 					TEST_DATA_jfieldId = JNIEnv.GetStaticFieldID (class_ref, "TEST_DATA", "Ljava/lang/String;");
-				IntPtr __ret = JNIEnv.GetStaticObjectField (class_ref, TEST_DATA_jfieldId);
-				return JNIEnv.GetString (__ret, JniHandleOwnership.TransferLocalRef);
+				return JNIEnv.GetString (JNIEnv.GetStaticObjectField (class_ref, TEST_DATA_jfieldId), JniHandleOwnership.TransferLocalRef);
 			}
 			set {
 				if (TEST_DATA_jfieldId == IntPtr.Zero)
@@ -351,8 +341,7 @@ namespace Com.Unity3d.Ads.Android.Properties {
 			get {
 				if (TEST_DEVELOPER_ID_jfieldId == IntPtr.Zero)
 					TEST_DEVELOPER_ID_jfieldId = JNIEnv.GetStaticFieldID (class_ref, "TEST_DEVELOPER_ID", "Ljava/lang/String;");
-				IntPtr __ret = JNIEnv.GetStaticObjectField (class_ref, TEST_DEVELOPER_ID_jfieldId);
-				return JNIEnv.GetString (__ret, JniHandleOwnership.TransferLocalRef);
+				return JNIEnv.GetString (JNIEnv.GetStaticObjectField (class_ref, TEST_DEVELOPER_ID_jfieldId), JniHandleOwnership.TransferLocalRef);
 			}
 			set {
 				if (TEST_DEVELOPER_ID_jfieldId == IntPtr.Zero)
@@ -372,8 +361,7 @@ namespace Com.Unity3d.Ads.Android.Properties {
 			get {
 				if (TEST_JAVASCRIPT_jfieldId == IntPtr.Zero)
 					TEST_JAVASCRIPT_jfieldId = JNIEnv.GetStaticFieldID (class_ref, "TEST_JAVASCRIPT", "Ljava/lang/String;");
-				IntPtr __ret = JNIEnv.GetStaticObjectField (class_ref, TEST_JAVASCRIPT_jfieldId);
-				return JNIEnv.GetString (__ret, JniHandleOwnership.TransferLocalRef);
+				return JNIEnv.GetString (JNIEnv.GetStaticObjectField (class_ref, TEST_JAVASCRIPT_jfieldId), JniHandleOwnership.TransferLocalRef);
 			}
 			set {
 				if (TEST_JAVASCRIPT_jfieldId == IntPtr.Zero)
@@ -393,8 +381,7 @@ namespace Com.Unity3d.Ads.Android.Properties {
 			get {
 				if (TEST_OPTIONS_ID_jfieldId == IntPtr.Zero)
 					TEST_OPTIONS_ID_jfieldId = JNIEnv.GetStaticFieldID (class_ref, "TEST_OPTIONS_ID", "Ljava/lang/String;");
-				IntPtr __ret = JNIEnv.GetStaticObjectField (class_ref, TEST_OPTIONS_ID_jfieldId);
-				return JNIEnv.GetString (__ret, JniHandleOwnership.TransferLocalRef);
+				return JNIEnv.GetString (JNIEnv.GetStaticObjectField (class_ref, TEST_OPTIONS_ID_jfieldId), JniHandleOwnership.TransferLocalRef);
 			}
 			set {
 				if (TEST_OPTIONS_ID_jfieldId == IntPtr.Zero)
@@ -414,8 +401,7 @@ namespace Com.Unity3d.Ads.Android.Properties {
 			get {
 				if (UNITY_ADS_BASE_URL_jfieldId == IntPtr.Zero)
 					UNITY_ADS_BASE_URL_jfieldId = JNIEnv.GetStaticFieldID (class_ref, "UNITY_ADS_BASE_URL", "Ljava/lang/String;");
-				IntPtr __ret = JNIEnv.GetStaticObjectField (class_ref, UNITY_ADS_BASE_URL_jfieldId);
-				return JNIEnv.GetString (__ret, JniHandleOwnership.TransferLocalRef);
+				return JNIEnv.GetString (JNIEnv.GetStaticObjectField (class_ref, UNITY_ADS_BASE_URL_jfieldId), JniHandleOwnership.TransferLocalRef);
 			}
 			set {
 				if (UNITY_ADS_BASE_URL_jfieldId == IntPtr.Zero)
@@ -435,8 +421,7 @@ namespace Com.Unity3d.Ads.Android.Properties {
 			get {
 				if (UNITY_ADS_GAMER_ID_jfieldId == IntPtr.Zero)
 					UNITY_ADS_GAMER_ID_jfieldId = JNIEnv.GetStaticFieldID (class_ref, "UNITY_ADS_GAMER_ID", "Ljava/lang/String;");
-				IntPtr __ret = JNIEnv.GetStaticObjectField (class_ref, UNITY_ADS_GAMER_ID_jfieldId);
-				return JNIEnv.GetString (__ret, JniHandleOwnership.TransferLocalRef);
+				return JNIEnv.GetString (JNIEnv.GetStaticObjectField (class_ref, UNITY_ADS_GAMER_ID_jfieldId), JniHandleOwnership.TransferLocalRef);
 			}
 			set {
 				if (UNITY_ADS_GAMER_ID_jfieldId == IntPtr.Zero)
@@ -456,8 +441,7 @@ namespace Com.Unity3d.Ads.Android.Properties {
 			get {
 				if (UNITY_ADS_GAME_ID_jfieldId == IntPtr.Zero)
 					UNITY_ADS_GAME_ID_jfieldId = JNIEnv.GetStaticFieldID (class_ref, "UNITY_ADS_GAME_ID", "Ljava/lang/String;");
-				IntPtr __ret = JNIEnv.GetStaticObjectField (class_ref, UNITY_ADS_GAME_ID_jfieldId);
-				return JNIEnv.GetString (__ret, JniHandleOwnership.TransferLocalRef);
+				return JNIEnv.GetString (JNIEnv.GetStaticObjectField (class_ref, UNITY_ADS_GAME_ID_jfieldId), JniHandleOwnership.TransferLocalRef);
 			}
 			set {
 				if (UNITY_ADS_GAME_ID_jfieldId == IntPtr.Zero)
@@ -477,10 +461,9 @@ namespace Com.Unity3d.Ads.Android.Properties {
 			get {
 				if (UNITY_ADS_READY_SENT_jfieldId == IntPtr.Zero)
 					UNITY_ADS_READY_SENT_jfieldId = JNIEnv.GetStaticFieldID (class_ref, "UNITY_ADS_READY_SENT", "Ljava/lang/Boolean;");
-				IntPtr __ret = JNIEnv.GetStaticObjectField (class_ref, UNITY_ADS_READY_SENT_jfieldId);
 				// This reads the UNITY_ADS_READY_SENT field directly, without calling the Java
 				// methods that AdsReadySent uses.
-				return Java.Lang.Object.GetObject<global::Java.Lang.Boolean> (__ret, JniHandleOwnership.TransferLocalRef);
+				return Java.Lang.Object.GetObject<global::Java.Lang.Boolean> (JNIEnv.GetStaticObjectField (class_ref, UNITY_ADS_READY_SENT_jfieldId), JniHandleOwnership.TransferLocalRef);
 			}
 			set {
 				if (UNITY_ADS_READY_SENT_jfieldId == IntPtr.Zero)
@@ -500,9 +483,8 @@ namespace Com.Unity3d.Ads.Android.Properties {
 			get {
 				if (UNITY_DEVELOPER_INTERNAL_TEST_jfieldId == IntPtr.Zero)
 					UNITY_DEVELOPER_INTERNAL_TEST_jfieldId = JNIEnv.GetStaticFieldID (class_ref, "UNITY_DEVELOPER_INTERNAL_TEST", "Ljava/lang/Boolean;");
-				IntPtr __ret = JNIEnv.GetStaticObjectField (class_ref, UNITY_DEVELOPER_INTERNAL_TEST_jfieldId);
 				// Boxed Boolean field, so the result may be null.
-				return Java.Lang.Object.GetObject<global::Java.Lang.Boolean> (__ret, JniHandleOwnership.TransferLocalRef);
+				return Java.Lang.Object.GetObject<global::Java.Lang.Boolean> (JNIEnv.GetStaticObjectField (class_ref, UNITY_DEVELOPER_INTERNAL_TEST_jfieldId), JniHandleOwnership.TransferLocalRef);
 			}
 			set {
 				if (UNITY_DEVELOPER_INTERNAL_TEST_jfieldId == IntPtr.Zero)
@@ -522,8 +504,7 @@ namespace Com.Unity3d.Ads.Android.Properties {
 			get {
 				if (UNITY_VERSION_jfieldId == IntPtr.Zero)
 					UNITY_VERSION_jfieldId = JNIEnv.GetStaticFieldID (class_ref, "UNITY_VERSION", "Ljava/lang/String;");
-				IntPtr __ret = JNIEnv.GetStaticObjectField (class_ref, UNITY_VERSION_jfieldId);
-				return JNIEnv.GetString (__ret, JniHandleOwnership.TransferLocalRef);
+				return JNIEnv.GetString (JNIEnv.GetStaticObjectField (class_ref, UNITY_VERSION_jfieldId), JniHandleOwnership.TransferLocalRef);
 			}
 			set {
 				if (UNITY_VERSION_jfieldId == IntPtr.Zero)
@@ -543,8 +524,7 @@ namespace Com.Unity3d.Ads.Android.Properties {
 			get {
 				if (WEBVIEW_BASE_URL_jfieldId == IntPtr.Zero)
 					WEBVIEW_BASE_URL_jfieldId = JNIEnv.GetStaticFieldID (class_ref, "WEBVIEW_BASE_URL", "Ljava/lang/String;");
-				IntPtr __ret = JNIEnv.GetStaticObjectField (class_ref, WEBVIEW_BASE_URL_jfieldId);
-				return JNIEnv.GetString (__ret, JniHandleOwnership.TransferLocalRef);
+				return JNIEnv.GetString (JNIEnv.GetStaticObjectField (class_ref, WEBVIEW_BASE_URL_jfieldId), JniHandleOwnership.TransferLocalRef);
 			}
 			set {
 				if (WEBVIEW_BASE_URL_jfieldId == IntPtr.Zero)

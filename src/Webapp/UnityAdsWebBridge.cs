@@ -51,7 +51,7 @@ namespace Com.Unity3d.Ads.Android.Webapp
                 return;
 
             JValue* args = stackalloc JValue[1];
-            args[0] = new JValue((IJavaObject)p0);
+            args[0] = new JValue(p0);
             // A managed subclass needs its own Java callable wrapper type to be instantiated, so
             // the peer is created from GetType() by signature. Only the exact bound type may use
             // the cached constructor ID on class_ref.
@@ -154,7 +154,7 @@ namespace Com.Unity3d.Ads.Android.Webapp
             if (id_setListener_Lcom_unity3d_ads_android_webapp_IUnityAdsWebBridgeListener_ == IntPtr.Zero)
                 id_setListener_Lcom_unity3d_ads_android_webapp_IUnityAdsWebBridgeListener_ = JNIEnv.GetMethodID(class_ref, "setListener", "(Lcom/unity3d/ads/android/webapp/IUnityAdsWebBridgeListener;)V");
             JValue* args = stackalloc JValue[1];
-            args[0] = new JValue((IJavaObject)p0);
+            args[0] = new JValue(p0);
             // The same dispatch rule as in HandleWebEvent applies here. A nonvirtual call is used
             // for subclasses so their override is not re-entered.
             if (GetType() == ThresholdType)
@@ -278,8 +278,7 @@ namespace Com.Unity3d.Ads.Android.Webapp
             {
                 if (fieldId == IntPtr.Zero)
                     fieldId = JNIEnv.GetStaticFieldID(class_ref, name, EventSignature);
-                IntPtr value = JNIEnv.GetStaticObjectField(class_ref, fieldId);
-                return global::Java.Lang.Object.GetObject<UnityAdsWebEvent>(value, JniHandleOwnership.TransferLocalRef);
+                return global::Java.Lang.Object.GetObject<UnityAdsWebEvent>(JNIEnv.GetStaticObjectField(class_ref, fieldId), JniHandleOwnership.TransferLocalRef);
             }
 
             /// <summary>
