@@ -13,10 +13,9 @@ namespace Com.Unity3d.Ads.Android.Data
 		/// </summary>
 		internal static IntPtr java_class_handle;
 		/// <summary>
-		/// Hides the base class_ref so that JNI calls in this type resolve against the Java
-		/// UnityAdsDevice class.
+		/// The Java UnityAdsDevice class, which the JNI calls in this type resolve against.
 		/// </summary>
-		internal static new IntPtr class_ref {
+		internal static IntPtr class_ref {
 			get {
 				return JNIEnv.FindClass ("com/unity3d/ads/android/data/UnityAdsDevice", ref java_class_handle);
 			}
